@@ -1,9 +1,14 @@
 namespace AmazonWorkMailBackup
 {
+    using Aspose.Email.Mapi;
+    using Aspose.Email.Storage.Pst;
     using Microsoft.Exchange.WebServices.Data;
     using System;
     using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
     using System.Text;
+    using System.Threading;
     using System.Windows.Forms;
     
 
@@ -19,8 +24,8 @@ namespace AmazonWorkMailBackup
             {
                 try
                 {
-                    this.INN2Y5yVVT = Strings.FormVersionName;
-                    this.Text = aqw2Vs1u5w.pd_title + Strings.Regainsoft_pro + aqw2Vs1u5w.pd_version;
+                    this.TitleText = Strings.FormVersionName;
+                    this.Text = ProductInfo.pd_title + Strings.Regainsoft_pro + ProductInfo.pd_version;
                 }
                 catch (Exception ex)
                 {
@@ -36,8 +41,8 @@ namespace AmazonWorkMailBackup
             {
                 try
                 {
-                    this.INN2Y5yVVT = Strings.Dummy;
-                    this.Text = aqw2Vs1u5w.pd_title + Strings.REgainsoft_Free + aqw2Vs1u5w.pd_version;
+                    this.TitleText = Strings.Dummy;
+                    this.Text = ProductInfo.pd_title + Strings.REgainsoft_Free + ProductInfo.pd_version;
                 }
                 catch (Exception ex)
                 {
@@ -65,51 +70,53 @@ namespace AmazonWorkMailBackup
         private void wiz_ClickNext()
         {
             // Both buttons are disabled while the next page is prepared; wiz_ExecuteNextPage
-            // re-enables only eXD2mseTwU.
-            eXD2mseTwU.Enabled = false;
-            KWM2JmBrZf.Enabled = false;
-            wY2IvjpTQ0.Text = gaB2LthHC7;
-            nXjIspd4XP.Text = mPV2o0LV0u.ToUpper();
+            // re-enables only nextButton.
+            nextButton.Enabled = false;
+            backButton.Enabled = false;
+            totalLabel.Text = outputFolder;
+            etaLabel.Text = username.ToUpper();
         }
         private void wiz_ExecuteNextPage()
         {
-            System.Diagnostics.Process.Start(gaB2LthHC7);
-            v5I2lC4poP.ClickNext();
-            eXD2mseTwU.Text = Strings.test126;
-            HbUITeT4Mq.Text = Strings.test099;
-            eXD2mseTwU.Enabled = true;
-            KWM2JmBrZf.Enabled = false;
+            try
+            {
+                System.Diagnostics.Process.Start(outputFolder);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // Mono's shell execute finds no handler for a folder: hand it to xdg-open itself.
+                System.Diagnostics.Process.Start("xdg-open", "\"" + outputFolder + "\"");
+            }
+            wizard.ClickNext();
+            nextButton.Text = Strings.test126;
+            elapsedLabel.Text = Strings.test099;
+            nextButton.Enabled = true;
+            backButton.Enabled = false;
         }
 
         private void text()
         {
-            s9uI8vQUZN.Text = Strings.ExchangeServicebegins;
-            YjuIiqsKbh.Style = ProgressBarStyle.Marquee;
+            headerLabel.Text = Strings.ExchangeServicebegins;
+            exportProgressBar.Style = ProgressBarStyle.Marquee;
         }
 
 
-        private static bool ValidateServerCertificate(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
-        {
-            // Accepts a server certificate only when the TLS check reports no policy errors at
-            // all; a name mismatch or broken chain rejects the connection.
-            return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
-        }
         private void connected()
         {
             // The error text replaces the status only when the connecting thread reported failure;
             // on success the existing text stays.
             if (connecting_thread == false)
             {
-                s9uI8vQUZN.Text = errormessage;
+                headerLabel.Text = errormessage;
             }
-            YjuIiqsKbh.Style = ProgressBarStyle.Blocks;
+            exportProgressBar.Style = ProgressBarStyle.Blocks;
         }
 
         private void wizardPage5_ExecuteNextPage()
         {
             // Set before ClickNext so the next page sees the flag when it becomes active.
-            nxx24Bw3IQ = true;
-            v5I2lC4poP.ClickNext();
+            IsConnected = true;
+            wizard.ClickNext();
           
             for (int i = 0; i < MailBoxList.Count; i++)
             {
@@ -123,7 +130,7 @@ namespace AmazonWorkMailBackup
                 userMailBoxFolder = new List<UserMailBoxFolder>();
 
                 int imageindex = 15;
-                TreeNode tn = gZnIUYsWYa.Nodes.Add(MailBoxList[i].ToString(), MailBoxList[i].ToString(), imageindex, imageindex);
+                TreeNode tn = folderTree.Nodes.Add(MailBoxList[i].ToString(), MailBoxList[i].ToString(), imageindex, imageindex);
                
               
                 usermailbox.RootNode = tn;
@@ -139,13 +146,143 @@ namespace AmazonWorkMailBackup
                 tn.ExpandAll();
                 // Each mailbox root starts checked, so the whole tree is selected by default.
                 tn.Checked = true;
-                gZnIUYsWYa.SelectedNode = tn;
+                folderTree.SelectedNode = tn;
             }
-            Sc8Ia9QB59.Enabled = false;
-            f6JIKjTo8i.Enabled = false;
-            EsbIbyBr6R.Enabled = false;
-            s9uI8vQUZN.Text = "";
+            languageCombo.Enabled = false;
+            domainTextBox.Enabled = false;
+            usernameTextBox.Enabled = false;
+            headerLabel.Text = "";
           
+        }
+
+        private void StartConnecting()
+        {
+            string address = domainTextBox.Text.Trim();
+            string password = usernameTextBox.Text;
+            if (address == "" || password == "")
+            {
+                MessageBox.Show("Please enter your mail address and your mail password.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            text();
+            Thread thread = new Thread(() => ConnectMailbox(address, password));
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        private void ConnectMailbox(string address, string password)
+        {
+            try
+            {
+                ExchangeService service = new ExchangeService(ExchangeVersion.Exchange2010_SP2);
+                service.Credentials = new WebCredentials(address, password);
+                service.Url = new Uri(ExchangeUrl, UriKind.RelativeOrAbsolute);
+                // The service is only asked at the first request: this one checks the login.
+                service.FindFolders(new FolderId(WellKnownFolderName.MsgFolderRoot, address), new FolderView(1));
+                exservices = service;
+                username = address;
+                domain_name = address.Substring(address.IndexOf('@') + 1);
+                exchange_version = service.RequestedServerVersion.ToString();
+                MailBoxList = new List<string> { address };
+                connecting_thread = true;
+            }
+            catch (Exception ex)
+            {
+                errormessage = ex.Message;
+                connecting_thread = false;
+            }
+            Invoke(new MethodInvoker(connected));
+            if (connecting_thread)
+            {
+                Invoke(new MethodInvoker(wizardPage5_ExecuteNextPage));
+            }
+        }
+
+        private void GetSubFolders(TreeNode parentNode, FolderId parentFolderId)
+        {
+            foreach (Folder folder in exservices.FindFolders(parentFolderId, new FolderView(int.MaxValue)).Folders)
+            {
+                UserMailBoxFolder mailBoxFolder = new UserMailBoxFolder();
+                mailBoxFolder.Id = folder.Id;
+                mailBoxFolder.DisplayName = folder.DisplayName;
+                mailBoxFolder.Node = parentNode.Nodes.Add(folder.Id.UniqueId, folder.DisplayName, 0, 0);
+                userMailBoxFolder.Add(mailBoxFolder);
+                GetSubFolders(mailBoxFolder.Node, folder.Id);
+            }
+        }
+
+        private void ChooseContents(RadioButton radio, bool fromMe, params string[] itemClasses)
+        {
+            // No item classes stands for all contents.
+            if (radio.Checked)
+            {
+                contentClasses = itemClasses;
+                contentFromMe = fromMe;
+            }
+        }
+
+        private bool StartBackup()
+        {
+            outputFolder = passwordTextBox.Text.Trim();
+            if (outputFolder == "")
+            {
+                MessageBox.Show("Please select your destination folder.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            List<UserMailBoxFolder> folders = userMailBox.SelectMany(mailbox => mailbox.folderList).Where(folder => folder.Node.Checked).ToList();
+            speedLabel.Text = string.Join(", ", MailBoxList);
+            summaryTitleLabel.Text = optionsLayout.Controls.OfType<RadioButton>().First(radio => radio.Checked).Text;
+            IsExporting = true;
+            wiz_ClickNext();
+            exportThread = new Thread(() => RunBackup(folders));
+            exportThread.IsBackground = true;
+            exportThread.Start();
+            return true;
+        }
+
+        private void RunBackup(List<UserMailBoxFolder> folders)
+        {
+            StatusUpdate status = new StatusUpdate { Owner = this, Text = Path.Combine(outputFolder, username + ".pst") };
+            ProgressState progress = new ProgressState { Update = status, Total = folders.Count };
+            pstStorage = PersonalStorage.Create(status.Text, FileFormatVersion.Unicode);
+            Invoke(new MethodInvoker(status.ApplyStatusText));
+            Invoke(new MethodInvoker(progress.SetMaximum));
+            totalCount = 0;
+            processedCount = 0;
+            foreach (UserMailBoxFolder folder in folders)
+            {
+                // The PST repeats the folder's path below the mailbox, folder for folder.
+                pstFolder = pstStorage.RootFolder;
+                foreach (string name in folder.Node.FullPath.Split('\\').Skip(1))
+                {
+                    pstFolder = pstFolder.GetSubFolder(name) ?? pstFolder.AddSubFolder(name);
+                }
+                foreach (Item item in exservices.FindItems(folder.Id, new ItemView(int.MaxValue)).Items)
+                {
+                    totalCount++;
+                    EmailMessage email = item as EmailMessage;
+                    string from = email != null ? email.From.Address : "";
+                    if (contentClasses.Length > 0 && !contentClasses.Any(itemClass => item.ItemClass.StartsWith(itemClass))
+                        || contentFromMe && !string.Equals(from, username, StringComparison.OrdinalIgnoreCase))
+                    {
+                        continue;
+                    }
+                    item.Load();
+                    MapiMessage message = new MapiMessage(from, username, item.Subject, item.Body);
+                    message.MessageClass = item.ItemClass;
+                    pstFolder.AddMessage(message);
+                    processedCount++;
+                }
+                progress.Current++;
+                Invoke(new MethodInvoker(new ProgressReport { Progress = progress, Status = status, Suffix = folder.DisplayName }.ReportProgress));
+                uiUpdater(summaryDateLabel, totalCount.ToString());
+                uiUpdater(summaryErrorLabel, progress.Current.ToString());
+                uiUpdater(summaryFolderLabel, processedCount.ToString());
+                uiUpdater(summarySizeLabel, processedCount + " / " + totalCount);
+            }
+            pstStorage.Dispose();
+            IsExporting = false;
+            Invoke(new MethodInvoker(wiz_ExecuteNextPage));
         }
 
         private void treeView1_BeforeCheck()
@@ -153,13 +290,13 @@ namespace AmazonWorkMailBackup
            
             // Pairs with EndUpdate in treeView1AfterCheck to suspend redraw while a check change
             // spreads; an unmatched call leaves the tree frozen.
-            gZnIUYsWYa.BeginUpdate();
+            folderTree.BeginUpdate();
 
            
         }
         private void treeView1AfterCheck()
         {
-            gZnIUYsWYa.EndUpdate();
+            folderTree.EndUpdate();
           
             
         }
@@ -180,7 +317,7 @@ namespace AmazonWorkMailBackup
             public void ApplyStatusText()
             {
                 Owner.totalLabel.Text = Text;
-                Owner.HbUITeT4Mq.Text = StringResources.Lookup.GetString(10008) + Text;
+                Owner.elapsedLabel.Text = StringResources.Lookup.GetString(10008) + Text;
             }
         }
 
@@ -208,7 +345,7 @@ namespace AmazonWorkMailBackup
             {
                 try
                 {
-                    Status.Owner.HbUITeT4Mq.Text = StringResources.Lookup.GetString(10288) + Progress.Current.ToString() + StringResources.Lookup.GetString(4328) + Progress.Total.ToString() + StringResources.Lookup.GetString(10324) + Suffix + StringResources.Lookup.GetString(10334);
+                    Status.Owner.elapsedLabel.Text = StringResources.Lookup.GetString(10288) + Progress.Current.ToString() + StringResources.Lookup.GetString(4328) + Progress.Total.ToString() + StringResources.Lookup.GetString(10324) + Suffix + StringResources.Lookup.GetString(10334);
                     // Setting Value beyond Maximum throws; the empty catch swallows that and any
                     // other failure, so a bad count only leaves the bar and label unchanged.
                     Status.Owner.mailboxProgressBar.Value = Progress.Current;

@@ -1407,7 +1407,7 @@ namespace AmazonWorkMailBackup
             this.nextButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.nextButton.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             this.nextButton.UseVisualStyleBackColor = false;
-            this.nextButton.Click += new System.EventHandler(this.HandleNextButtonClicked);
+            this.nextButton.Click += new System.EventHandler(this.HandleNextClicked);
             // 
             // backButton
             // 

@@ -7,6 +7,7 @@ using MRG.Controls.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.Net;
@@ -78,6 +79,9 @@ namespace AmazonWorkMailBackup
         public DicClsSetting Dicsettings;
         private bool connectingThread;
         private ExchangeService exchangeService;
+        private static FormClosedEventHandler activationClosedHandler;
+        private string[] contentClasses = new string[0];
+        private bool contentFromMe;
 
         public bool connecting_thread
         {
@@ -126,13 +130,14 @@ namespace AmazonWorkMailBackup
         private Button browseButton;
         private Label domainLabel;
         private TextBox domainTextBox;
+        private Label addressLabel;
         private Label infoLabel;
         private Label versionLabel;
         private Panel treePanel;
-        private ImageList treeImageList;
+        private ImageList folderImageList;
         private Label folderLabel;
         private Panel folderPanel;
-        private Label folderHintLabel;
+        private Label folderTitleLabel;
         private TreeView folderTree;
         private Panel optionsPanel;
         private Label optionsLabel;
@@ -146,13 +151,14 @@ namespace AmazonWorkMailBackup
         private RadioButton allMailboxesRadio;
         private PictureBox folderIcon;
         private RadioButton singleMailboxRadio;
-        private PictureBox mailboxIcon;
+        private PictureBox archiveIcon;
         private PictureBox outputIcon;
         private RadioButton customRadio;
         private Panel credentialsPanel;
         private Label credentialsLabel;
         private Button connectButton;
         private TextBox passwordTextBox;
+        private Button selectFolderButton;
         private Label passwordLabel;
         private Panel progressPanel;
         private Label progressInfoLabel;
@@ -166,7 +172,7 @@ namespace AmazonWorkMailBackup
         private Label statusLabel;
         private TableLayoutPanel summaryLayout;
         private Label summaryTitleLabel;
-        private Label summaryStatusLabel;
+        private Label summaryCategoryLabel;
         private Label summarySizeLabel;
         private Label summaryTimeLabel;
         private Label summaryFolderLabel;
@@ -208,6 +214,8 @@ namespace AmazonWorkMailBackup
         {
             Dicsettings = new DicClsSetting();
             InitializeComponent();
+            License.ServerUrl = ConfigurationManager.AppSettings["ServerUrl"] ?? ServerUrl;
+            ExchangeUrl = ConfigurationManager.AppSettings["ExchangeUrl"] ?? ExchangeUrl;
             uiUpdater = new UiUpdateDelegate(UpdateControlCall);
             StartCpuTimer();
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
@@ -305,7 +313,21 @@ namespace AmazonWorkMailBackup
             P4ZK5BZeO();
         }
 
+        private void P4ZK5BZeO()
+        {
+            wizard.GoToPage(0);
+            nextButton.Text = StringResources.Lookup.GetString(12666);
+        }
+
         #region SoftwareActivation
+        private bool software_activation()
+        {
+            // Only a key kept from an earlier activation, and confirmed again by the licence
+            // server, counts; with none kept the server is not asked.
+            string key = License.Key;
+            return key != "" && License.IsValid(ProductInfo, key);
+        }
+
         private void StartActivationCheck()
         {
             BackgroundWorker backgroundWorker = new BackgroundWorker();
@@ -316,7 +338,7 @@ namespace AmazonWorkMailBackup
         {
             if (base.InvokeRequired)
             {
-                MethodInvoker method = new MethodInvoker(daQv1oR9c);
+                MethodInvoker method = new MethodInvoker(GetLicenseType);
                 base.Invoke(method);
             }
             else

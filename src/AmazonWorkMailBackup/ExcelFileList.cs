@@ -1,0 +1,6 @@
+namespace AmazonWorkMailBackup
+{
+    public class ExcelFileList
+    {
+    }
+}
