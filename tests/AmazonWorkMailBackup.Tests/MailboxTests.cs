@@ -53,6 +53,25 @@ namespace AmazonWorkMailBackup.Tests
         }
 
         [Fact]
+        public void CancelEmptiesTheLoginFields()
+        {
+            driver.Get<TextBox>("domainTextBox").Text = WizardDriver.Address;
+            driver.Get<TextBox>("usernameTextBox").Text = WizardDriver.Password;
+            driver.Click("HandleBrowseClicked");
+            Assert.Equal("", driver.Get<TextBox>("domainTextBox").Text + driver.Get<TextBox>("usernameTextBox").Text);
+        }
+
+        [Fact]
+        public void LoggingInButtonLoadsTheWindowAgainOnTheConnectPage()
+        {
+            driver.LogIn();
+            driver.Form.Text = "";
+            driver.Click("RunStartup");
+            Assert.Same(driver.Get<Control>("connectPage"), driver.Page);
+            WizardDriver.PumpUntil(() => driver.Form.Text.Contains("Edition"));
+        }
+
+        [Fact]
         public void UncheckingAFolderUnchecksItsSubfolders()
         {
             driver.LogIn();
@@ -80,11 +99,11 @@ namespace AmazonWorkMailBackup.Tests
 
         private string BackUp(string contentsRadio = null)
         {
+            driver.Click("HandleNextClicked");
             if (contentsRadio != null)
             {
                 driver.Get<RadioButton>(contentsRadio).Checked = true;
             }
-            driver.Click("HandleNextClicked");
             driver.Click("HandleNextClicked");
             driver.Get<TextBox>("passwordTextBox").Text = destination;
             driver.Click("HandleNextClicked");
@@ -127,7 +146,8 @@ namespace AmazonWorkMailBackup.Tests
         public void RequestsFromMeLeaveOutOthersRequests()
         {
             driver.LogIn();
-            string pst = BackUp("singleMailboxRadio");
+            driver.Click("HandleStartClicked");
+            string pst = BackUp();
             string written = File.ReadAllText(Directory.GetFiles(pst, "*", SearchOption.AllDirectories).Single());
             Assert.Contains("From: " + WizardDriver.Address, written);
             Assert.Contains("IPM.Schedule.Meeting.Request", written);
@@ -141,6 +161,17 @@ namespace AmazonWorkMailBackup.Tests
             string pst = BackUp();
             Assert.False(Directory.Exists(Path.Combine(pst, "Inbox")));
             Assert.NotEmpty(Messages(pst, "Calendar"));
+        }
+
+        [Fact]
+        public void BackupAgainReturnsToTheFolderPageReadyToMoveOn()
+        {
+            driver.LogIn();
+            BackUp();
+            driver.Click("HandleBackButtonClicked");
+            Assert.Same(driver.Get<Control>("loginPage"), driver.Page);
+            driver.Click("HandleNextClicked");
+            Assert.Same(driver.Get<Control>("mailboxPage"), driver.Page);
         }
 
         [Fact]

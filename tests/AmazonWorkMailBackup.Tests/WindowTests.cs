@@ -1,6 +1,4 @@
 using System;
-using System.Configuration;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
@@ -104,9 +102,8 @@ namespace AmazonWorkMailBackup.Tests
         {
             using (WizardDriver driver = new WizardDriver())
             {
-                Form shown = null;
                 string message = null;
-                WizardDriver.WithDialog(() => driver.Click("HandleHelpClicked"), box => { shown = box; message = WizardDriver.MessageOf(box); });
+                WizardDriver.WithDialog(() => driver.Click("HandleHelpClicked"), box => message = WizardDriver.MessageOf(box));
                 Assert.Equal(driver.Get<AdvancedWizardControl.WizardPages.AdvancedWizardPage>("connectPage").SubTitle, message);
             }
         }
