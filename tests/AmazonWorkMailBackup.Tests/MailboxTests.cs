@@ -130,6 +130,8 @@ namespace AmazonWorkMailBackup.Tests
             Assert.Equal(items.ToString(), driver.Get<Label>("summaryDateLabel").Text);
             Assert.Equal(items.ToString(), driver.Get<Label>("summaryFolderLabel").Text);
             Assert.Equal("Finish", driver.Get<Button>("nextButton").Text);
+            driver.Click("HandleNextClicked");
+            Assert.False(driver.Form.Visible);
         }
 
         [Fact]
