@@ -142,7 +142,7 @@ namespace AmazonWorkMailBackup
 			}
 			this.folderTree.Nodes.Clear();
 			this.userMailBox.Clear();
-			this.wizard.GoToPage(0);
+			this.P4ZK5BZeO();
 			this.wizardPage5_ExecuteNextPage();
 		}
 

@@ -81,15 +81,18 @@ namespace AmazonWorkMailBackup.Tests
         }
 
         [Fact]
-        public void RefreshFolderShowsAFolderAddedToTheMailbox()
+        public void RefreshFolderAfterABackupShowsAFolderAddedToTheMailbox()
         {
             driver.LogIn();
+            BackUp();
             Directory.CreateDirectory(Path.Combine(store, "Inbox", "Added"));
             try
             {
                 driver.Click("HandleStopClicked");
                 Assert.Equal(Shape(store), Shape(driver.Get<TreeView>("folderTree").Nodes[0]));
                 Assert.Same(driver.Get<Control>("loginPage"), driver.Page);
+                driver.Click("HandleNextClicked");
+                Assert.Same(driver.Get<Control>("mailboxPage"), driver.Page);
             }
             finally
             {
