@@ -15,11 +15,7 @@ namespace Microsoft.Exchange.WebServices.Data
 
     public enum WellKnownFolderName { MsgFolderRoot }
 
-    public class ExchangeCredentials
-    {
-    }
-
-    public class WebCredentials : ExchangeCredentials
+    public class WebCredentials
     {
         public WebCredentials(string username, string password)
         {
@@ -131,7 +127,7 @@ namespace Microsoft.Exchange.WebServices.Data
         }
 
         public ExchangeVersion RequestedServerVersion { get; }
-        public ExchangeCredentials Credentials { get; set; }
+        public WebCredentials Credentials { get; set; }
         public Uri Url { get; set; }
 
         public FindFoldersResults FindFolders(FolderId parentFolderId, FolderView view)
@@ -165,12 +161,11 @@ namespace Microsoft.Exchange.WebServices.Data
         // Every request signs in afresh, as each call to the real service does.
         private string OpenFolder(FolderId folderId)
         {
-            WebCredentials credentials = Credentials as WebCredentials;
             string store = Url.IsAbsoluteUri ? Url.LocalPath : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Url.OriginalString);
-            string mailbox = Path.Combine(store, folderId.Mailbox ?? credentials?.Username ?? "");
+            string mailbox = Path.Combine(store, folderId.Mailbox);
             string passwordFile = Path.Combine(mailbox, "password");
-            if (credentials == null || !string.Equals(credentials.Username, folderId.Mailbox, StringComparison.OrdinalIgnoreCase)
-                || !File.Exists(passwordFile) || File.ReadAllText(passwordFile).Trim() != credentials.Password)
+            if (Credentials == null || !string.Equals(Credentials.Username, folderId.Mailbox, StringComparison.OrdinalIgnoreCase)
+                || !File.Exists(passwordFile) || File.ReadAllText(passwordFile).Trim() != Credentials.Password)
             {
                 throw new ServiceRequestException("The request failed. The remote server returned an error: (401) Unauthorized.");
             }
