@@ -218,7 +218,7 @@ namespace AmazonWorkMailBackup
             ExchangeUrl = ConfigurationManager.AppSettings["ExchangeUrl"] ?? ExchangeUrl;
             uiUpdater = new UiUpdateDelegate(UpdateControlCall);
             StartCpuTimer();
-            ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             Run();
         }
 
@@ -264,10 +264,12 @@ namespace AmazonWorkMailBackup
         }
         public int getCPUCOunter()
         {
-            PerformanceCounter cpuCounter = new PerformanceCounter(StringResources.Lookup.GetString(330), StringResources.Lookup.GetString(352), StringResources.Lookup.GetString(388));
-            cpuCounter.NextValue();
-            Thread.Sleep(1000);
-            return (int)cpuCounter.NextValue();
+            using (PerformanceCounter cpuCounter = new PerformanceCounter(StringResources.Lookup.GetString(330), StringResources.Lookup.GetString(352), StringResources.Lookup.GetString(388)))
+            {
+                cpuCounter.NextValue();
+                Thread.Sleep(1000);
+                return (int)cpuCounter.NextValue();
+            }
         }
         public void UpdateControlCall(System.Windows.Forms.Control targetControl, string targetValue)
         {

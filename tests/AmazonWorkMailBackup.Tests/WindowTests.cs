@@ -14,6 +14,8 @@ namespace AmazonWorkMailBackup.Tests
             using (WizardDriver driver = new WizardDriver())
             {
                 Assert.Same(driver.Get<Control>("connectPage"), driver.Page);
+                // The window allows TLS for the mail server's connections, never the broken SSL 3.0.
+                Assert.Equal(SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12, ServicePointManager.SecurityProtocol);
                 // With empty fields the wizard's Next asks for them, instead of closing the window.
                 string message = null;
                 WizardDriver.WithDialog(() => driver.Get<Button>("nextButton").PerformClick(), box => message = WizardDriver.MessageOf(box));
