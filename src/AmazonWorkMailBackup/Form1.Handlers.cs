@@ -142,7 +142,7 @@ namespace AmazonWorkMailBackup
 			}
 			this.folderTree.Nodes.Clear();
 			this.userMailBox.Clear();
-			this.P4ZK5BZeO();
+			this.ShowFirstPage();
 			this.wizardPage5_ExecuteNextPage();
 		}
 

@@ -94,7 +94,7 @@ namespace AmazonWorkMailBackup
             backButton.Enabled = false;
         }
 
-        private void text()
+        private void connecting()
         {
             headerLabel.Text = Strings.ExchangeServicebegins;
             exportProgressBar.Style = ProgressBarStyle.Marquee;
@@ -164,7 +164,7 @@ namespace AmazonWorkMailBackup
                 MessageBox.Show("Please enter your mail address and your mail password.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            text();
+            connecting();
             Thread thread = new Thread(() => ConnectMailbox(address, password));
             thread.IsBackground = true;
             thread.Start();

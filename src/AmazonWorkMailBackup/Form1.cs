@@ -312,10 +312,10 @@ namespace AmazonWorkMailBackup
             languageCombo.SelectedIndex = selectindex;
             backButton.Enabled = false;
             nextButton.Enabled = true;
-            P4ZK5BZeO();
+            ShowFirstPage();
         }
 
-        private void P4ZK5BZeO()
+        private void ShowFirstPage()
         {
             wizard.GoToPage(0);
             nextButton.Text = StringResources.Lookup.GetString(12666);
