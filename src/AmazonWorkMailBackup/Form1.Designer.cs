@@ -35,11 +35,11 @@ namespace AmazonWorkMailBackup
             this.mailboxCountLabel = new System.Windows.Forms.Label();
             this.languageCombo = new System.Windows.Forms.ComboBox();
             this.exportProgressBar = new System.Windows.Forms.ProgressBar();
-            this.usernameTextBox = new System.Windows.Forms.TextBox();
+            this.passwordTextBox = new System.Windows.Forms.TextBox();
             this.versionLabel = new System.Windows.Forms.Label();
             this.browseButton = new System.Windows.Forms.Button();
-            this.domainLabel = new System.Windows.Forms.Label();
-            this.domainTextBox = new System.Windows.Forms.TextBox();
+            this.passwordLabel = new System.Windows.Forms.Label();
+            this.addressTextBox = new System.Windows.Forms.TextBox();
             this.addressLabel = new System.Windows.Forms.Label();
             this.loginPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
             this.folderTree = new System.Windows.Forms.TreeView();
@@ -68,8 +68,8 @@ namespace AmazonWorkMailBackup
             this.exportStatusLabel = new System.Windows.Forms.Label();
             this.folderPage = new AdvancedWizardControl.WizardPages.AdvancedWizardPage();
             this.selectFolderButton = new System.Windows.Forms.Button();
-            this.passwordTextBox = new System.Windows.Forms.TextBox();
-            this.passwordLabel = new System.Windows.Forms.Label();
+            this.exportPathTextBox = new System.Windows.Forms.TextBox();
+            this.exportPathLabel = new System.Windows.Forms.Label();
             this.credentialsPanel = new System.Windows.Forms.Panel();
             this.finishIcon4 = new System.Windows.Forms.PictureBox();
             this.credentialsLabel = new System.Windows.Forms.Label();
@@ -412,11 +412,11 @@ namespace AmazonWorkMailBackup
             this.connectPage.Controls.Add(this.treePanel);
             this.connectPage.Controls.Add(this.languageCombo);
             this.connectPage.Controls.Add(this.exportProgressBar);
-            this.connectPage.Controls.Add(this.usernameTextBox);
+            this.connectPage.Controls.Add(this.passwordTextBox);
             this.connectPage.Controls.Add(this.versionLabel);
             this.connectPage.Controls.Add(this.browseButton);
-            this.connectPage.Controls.Add(this.domainLabel);
-            this.connectPage.Controls.Add(this.domainTextBox);
+            this.connectPage.Controls.Add(this.passwordLabel);
+            this.connectPage.Controls.Add(this.addressTextBox);
             this.connectPage.Controls.Add(this.addressLabel);
             this.connectPage.Dock = System.Windows.Forms.DockStyle.Fill;
             this.connectPage.Header = false;
@@ -493,16 +493,16 @@ namespace AmazonWorkMailBackup
             this.exportProgressBar.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
             this.exportProgressBar.TabIndex = 47;
             // 
-            // usernameTextBox
+            // passwordTextBox
             // 
-            this.usernameTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.passwordTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.usernameTextBox.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.usernameTextBox.Location = new System.Drawing.Point(196, 185);
-            this.usernameTextBox.Name = "textBoxMailPassword";
-            this.usernameTextBox.Size = new System.Drawing.Size(339, 20);
-            this.usernameTextBox.TabIndex = 37;
-            this.usernameTextBox.UseSystemPasswordChar = true;
+            this.passwordTextBox.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.passwordTextBox.Location = new System.Drawing.Point(196, 185);
+            this.passwordTextBox.Name = "textBoxMailPassword";
+            this.passwordTextBox.Size = new System.Drawing.Size(339, 20);
+            this.passwordTextBox.TabIndex = 37;
+            this.passwordTextBox.UseSystemPasswordChar = true;
             // 
             // versionLabel
             // 
@@ -530,26 +530,26 @@ namespace AmazonWorkMailBackup
             this.browseButton.UseVisualStyleBackColor = false;
             this.browseButton.Click += new System.EventHandler(this.HandleBrowseClicked);
             // 
-            // domainLabel
+            // passwordLabel
             // 
-            this.domainLabel.AutoSize = true;
-            this.domainLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.domainLabel.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.domainLabel.Location = new System.Drawing.Point(14, 185);
-            this.domainLabel.Name = "label2";
-            this.domainLabel.Size = new System.Drawing.Size(81, 17);
-            this.domainLabel.TabIndex = 35;
-            this.domainLabel.Text = "Mail password";
+            this.passwordLabel.AutoSize = true;
+            this.passwordLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.passwordLabel.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.passwordLabel.Location = new System.Drawing.Point(14, 185);
+            this.passwordLabel.Name = "label2";
+            this.passwordLabel.Size = new System.Drawing.Size(81, 17);
+            this.passwordLabel.TabIndex = 35;
+            this.passwordLabel.Text = "Mail password";
             // 
-            // domainTextBox
+            // addressTextBox
             // 
-            this.domainTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.addressTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.domainTextBox.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.domainTextBox.Location = new System.Drawing.Point(196, 131);
-            this.domainTextBox.Name = "textBoxMailAddress";
-            this.domainTextBox.Size = new System.Drawing.Size(339, 20);
-            this.domainTextBox.TabIndex = 36;
+            this.addressTextBox.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.addressTextBox.Location = new System.Drawing.Point(196, 131);
+            this.addressTextBox.Name = "textBoxMailAddress";
+            this.addressTextBox.Size = new System.Drawing.Size(339, 20);
+            this.addressTextBox.TabIndex = 36;
             // 
             // addressLabel
             // 
@@ -909,8 +909,8 @@ namespace AmazonWorkMailBackup
             // folderPage
             // 
             this.folderPage.Controls.Add(this.selectFolderButton);
-            this.folderPage.Controls.Add(this.passwordTextBox);
-            this.folderPage.Controls.Add(this.passwordLabel);
+            this.folderPage.Controls.Add(this.exportPathTextBox);
+            this.folderPage.Controls.Add(this.exportPathLabel);
             this.folderPage.Controls.Add(this.credentialsPanel);
             this.folderPage.Dock = System.Windows.Forms.DockStyle.Fill;
             this.folderPage.Header = false;
@@ -942,23 +942,23 @@ namespace AmazonWorkMailBackup
             this.selectFolderButton.UseVisualStyleBackColor = true;
             this.selectFolderButton.Click += new System.EventHandler(this.HandleSelectFolderClicked);
             // 
-            // passwordTextBox
+            // exportPathTextBox
             // 
-            this.passwordTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.exportPathTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.passwordTextBox.Location = new System.Drawing.Point(12, 173);
-            this.passwordTextBox.Name = "exportPathTextBox";
-            this.passwordTextBox.Size = new System.Drawing.Size(530, 20);
-            this.passwordTextBox.TabIndex = 54;
+            this.exportPathTextBox.Location = new System.Drawing.Point(12, 173);
+            this.exportPathTextBox.Name = "exportPathTextBox";
+            this.exportPathTextBox.Size = new System.Drawing.Size(530, 20);
+            this.exportPathTextBox.TabIndex = 54;
             // 
-            // passwordLabel
+            // exportPathLabel
             // 
-            this.passwordLabel.AutoSize = true;
-            this.passwordLabel.Location = new System.Drawing.Point(11, 135);
-            this.passwordLabel.Name = "label11";
-            this.passwordLabel.Size = new System.Drawing.Size(91, 13);
-            this.passwordLabel.TabIndex = 53;
-            this.passwordLabel.Text = "Destination folder:";
+            this.exportPathLabel.AutoSize = true;
+            this.exportPathLabel.Location = new System.Drawing.Point(11, 135);
+            this.exportPathLabel.Name = "label11";
+            this.exportPathLabel.Size = new System.Drawing.Size(91, 13);
+            this.exportPathLabel.TabIndex = 53;
+            this.exportPathLabel.Text = "Destination folder:";
             // 
             // credentialsPanel
             // 

@@ -105,10 +105,10 @@ namespace AmazonWorkMailBackup
 		{
 			using (FolderBrowserDialog dialog = new FolderBrowserDialog())
 			{
-				dialog.SelectedPath = this.passwordTextBox.Text;
+				dialog.SelectedPath = this.exportPathTextBox.Text;
 				if (dialog.ShowDialog(this) == DialogResult.OK)
 				{
-					this.passwordTextBox.Text = dialog.SelectedPath;
+					this.exportPathTextBox.Text = dialog.SelectedPath;
 				}
 			}
 		}
@@ -129,8 +129,8 @@ namespace AmazonWorkMailBackup
 
 		private void HandleBrowseClicked(object o, EventArgs ad)
 		{
-			this.domainTextBox.Text = "";
-			this.usernameTextBox.Text = "";
+			this.addressTextBox.Text = "";
+			this.passwordTextBox.Text = "";
 		}
 
 		private void HandleStopClicked(object o, EventArgs ad)

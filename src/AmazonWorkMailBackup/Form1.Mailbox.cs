@@ -149,16 +149,16 @@ namespace AmazonWorkMailBackup
                 folderTree.SelectedNode = tn;
             }
             languageCombo.Enabled = false;
-            domainTextBox.Enabled = false;
-            usernameTextBox.Enabled = false;
+            addressTextBox.Enabled = false;
+            passwordTextBox.Enabled = false;
             headerLabel.Text = "";
           
         }
 
         private void StartConnecting()
         {
-            string address = domainTextBox.Text.Trim();
-            string password = usernameTextBox.Text;
+            string address = addressTextBox.Text.Trim();
+            string password = passwordTextBox.Text;
             if (address == "" || password == "")
             {
                 MessageBox.Show("Please enter your mail address and your mail password.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -223,7 +223,7 @@ namespace AmazonWorkMailBackup
 
         private bool StartBackup()
         {
-            outputFolder = passwordTextBox.Text.Trim();
+            outputFolder = exportPathTextBox.Text.Trim();
             if (outputFolder == "")
             {
                 MessageBox.Show("Please select your destination folder.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -126,10 +126,10 @@ namespace AmazonWorkMailBackup
         private Label elapsedLabel;
         private ProgressBar exportProgressBar;
         private Label mailboxCountLabel;
-        private TextBox usernameTextBox;
+        private TextBox passwordTextBox;
         private Button browseButton;
-        private Label domainLabel;
-        private TextBox domainTextBox;
+        private Label passwordLabel;
+        private TextBox addressTextBox;
         private Label addressLabel;
         private Label infoLabel;
         private Label versionLabel;
@@ -157,9 +157,9 @@ namespace AmazonWorkMailBackup
         private Panel credentialsPanel;
         private Label credentialsLabel;
         private Button connectButton;
-        private TextBox passwordTextBox;
+        private TextBox exportPathTextBox;
         private Button selectFolderButton;
-        private Label passwordLabel;
+        private Label exportPathLabel;
         private Panel progressPanel;
         private Label progressInfoLabel;
         private ProgressBar mailboxProgressBar;

@@ -31,7 +31,7 @@ namespace AmazonWorkMailBackup.Tests
             Assert.Equal(WizardDriver.Address, root.Text);
             Assert.Equal(Shape(store), Shape(root));
             Assert.True(driver.Folder("Inbox", "Projects", "Archive").Checked);
-            Assert.False(driver.Get<TextBox>("domainTextBox").Enabled);
+            Assert.False(driver.Get<TextBox>("addressTextBox").Enabled);
         }
 
         [Fact]
@@ -46,7 +46,7 @@ namespace AmazonWorkMailBackup.Tests
         [Fact]
         public void EmptyPasswordIsRefusedBeforeConnecting()
         {
-            driver.Get<TextBox>("domainTextBox").Text = WizardDriver.Address;
+            driver.Get<TextBox>("addressTextBox").Text = WizardDriver.Address;
             WizardDriver.WithDialog(() => driver.Click("HandleNextClicked"), box => { });
             Assert.NotEqual(ProgressBarStyle.Marquee, driver.Get<ProgressBar>("exportProgressBar").Style);
             Assert.Same(driver.Get<Control>("connectPage"), driver.Page);
@@ -55,10 +55,10 @@ namespace AmazonWorkMailBackup.Tests
         [Fact]
         public void CancelEmptiesTheLoginFields()
         {
-            driver.Get<TextBox>("domainTextBox").Text = WizardDriver.Address;
-            driver.Get<TextBox>("usernameTextBox").Text = WizardDriver.Password;
+            driver.Get<TextBox>("addressTextBox").Text = WizardDriver.Address;
+            driver.Get<TextBox>("passwordTextBox").Text = WizardDriver.Password;
             driver.Click("HandleBrowseClicked");
-            Assert.Equal("", driver.Get<TextBox>("domainTextBox").Text + driver.Get<TextBox>("usernameTextBox").Text);
+            Assert.Equal("", driver.Get<TextBox>("addressTextBox").Text + driver.Get<TextBox>("passwordTextBox").Text);
         }
 
         [Fact]
@@ -108,7 +108,7 @@ namespace AmazonWorkMailBackup.Tests
                 driver.Get<RadioButton>(contentsRadio).Checked = true;
             }
             driver.Click("HandleNextClicked");
-            driver.Get<TextBox>("passwordTextBox").Text = destination;
+            driver.Get<TextBox>("exportPathTextBox").Text = destination;
             driver.Click("HandleNextClicked");
             WizardDriver.PumpUntil(() => driver.Page == driver.Get<Control>("summaryPage"));
             return Path.Combine(destination, WizardDriver.Address + ".pst");

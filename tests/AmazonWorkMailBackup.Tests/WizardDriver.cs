@@ -40,8 +40,8 @@ namespace AmazonWorkMailBackup.Tests
 
         public void LogIn(string password = Password)
         {
-            Get<TextBox>("domainTextBox").Text = Address;
-            Get<TextBox>("usernameTextBox").Text = password;
+            Get<TextBox>("addressTextBox").Text = Address;
+            Get<TextBox>("passwordTextBox").Text = password;
             Click("HandleNextClicked");
             string connecting = Get<Label>("headerLabel").Text;
             PumpUntil(() => Get<Label>("headerLabel").Text != connecting);
