@@ -124,20 +124,20 @@ namespace AmazonWorkMailBackup
 
 
                 UserMailBox usermailbox = new UserMailBox();
-                usermailbox.username = MailBoxList[i].ToString();
+                usermailbox.username = MailBoxList[i];
                 // A fresh list per mailbox, because GetSubFolders fills the shared
                 // userMailBoxFolder field that is then stored on this mailbox.
                 userMailBoxFolder = new List<UserMailBoxFolder>();
 
                 int imageindex = 15;
-                TreeNode tn = folderTree.Nodes.Add(MailBoxList[i].ToString(), MailBoxList[i].ToString(), imageindex, imageindex);
+                TreeNode tn = folderTree.Nodes.Add(MailBoxList[i], MailBoxList[i], imageindex, imageindex);
                
               
                 usermailbox.RootNode = tn;
                 
                 // Starts at the top of the mailbox's message folder tree, addressed by the mailbox
                 // name taken from MailBoxList.
-                FolderId MailboxFolderId = new FolderId(WellKnownFolderName.MsgFolderRoot, MailBoxList[i].ToString());
+                FolderId MailboxFolderId = new FolderId(WellKnownFolderName.MsgFolderRoot, MailBoxList[i]);
                 GetSubFolders(tn, MailboxFolderId);
                 usermailbox.folderList = userMailBoxFolder;
                 userMailBox.Add(usermailbox);

@@ -292,12 +292,11 @@ namespace AmazonWorkMailBackup
                 }
                 if (targetControl.GetType() == typeof(System.Windows.Forms.ProgressBar))
                 {
-                    var objProgressBar = new System.Windows.Forms.ProgressBar();
-                    objProgressBar = ((System.Windows.Forms.ProgressBar)targetControl);
+                    var objProgressBar = (System.Windows.Forms.ProgressBar)targetControl;
                     int mValue = Convert.ToInt32(targetValue);
                     if (mValue >= objProgressBar.Minimum && mValue <= objProgressBar.Maximum)
                     {
-                        objProgressBar.Value = Convert.ToInt32(targetValue);
+                        objProgressBar.Value = mValue;
                     }
                 }
             }
@@ -308,8 +307,7 @@ namespace AmazonWorkMailBackup
             Size = new Size(742, 686);
             StartPosition = FormStartPosition.CenterScreen;
             StartActivationCheck();
-            int selectindex = languageCombo.FindString(StringResources.Lookup.GetString(404));
-            languageCombo.SelectedIndex = selectindex;
+            languageCombo.SelectedIndex = languageCombo.FindString(StringResources.Lookup.GetString(404));
             backButton.Enabled = false;
             nextButton.Enabled = true;
             ShowFirstPage();
@@ -340,8 +338,7 @@ namespace AmazonWorkMailBackup
         {
             if (base.InvokeRequired)
             {
-                MethodInvoker method = new MethodInvoker(GetLicenseType);
-                base.Invoke(method);
+                base.Invoke(new MethodInvoker(GetLicenseType));
             }
             else
             {
