@@ -8,9 +8,9 @@ namespace AmazonWorkMailBackup
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.mainMenu = new System.Windows.Forms.MenuStrip();
             this.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.windowsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.settingsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.headerPanel = new System.Windows.Forms.Panel();
@@ -155,7 +155,7 @@ namespace AmazonWorkMailBackup
             this.mainMenu.GripStyle = System.Windows.Forms.ToolStripGripStyle.Visible;
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenuItem,
-            this.exitMenuItem});
+            this.windowsMenuItem});
             this.mainMenu.Location = new System.Drawing.Point(0, 0);
             this.mainMenu.Name = "MainMenu";
             this.mainMenu.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
@@ -167,20 +167,20 @@ namespace AmazonWorkMailBackup
             // 
             this.fileMenuItem.BackColor = System.Drawing.Color.Transparent;
             this.fileMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolsMenuItem,
+            this.exitMenuItem,
             this.helpMenuItem});
             this.fileMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("पल्सऑफिस02डेटाबेसToolStripMenuItem.Image")));
             this.fileMenuItem.Name = "पल्सऑफिस02डेटाबेसToolStripMenuItem";
             this.fileMenuItem.Size = new System.Drawing.Size(95, 28);
             this.fileMenuItem.Text = "Lordatia";
             // 
-            // toolsMenuItem
+            // exitMenuItem
             // 
-            this.toolsMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("बाहरजाएँToolStripMenuItem.Image")));
-            this.toolsMenuItem.Name = "बाहरजाएँToolStripMenuItem";
-            this.toolsMenuItem.Size = new System.Drawing.Size(108, 22);
-            this.toolsMenuItem.Text = "Exit";
-            this.toolsMenuItem.Click += new System.EventHandler(this.HandleExitMenuClicked);
+            this.exitMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("बाहरजाएँToolStripMenuItem.Image")));
+            this.exitMenuItem.Name = "बाहरजाएँToolStripMenuItem";
+            this.exitMenuItem.Size = new System.Drawing.Size(108, 22);
+            this.exitMenuItem.Text = "Exit";
+            this.exitMenuItem.Click += new System.EventHandler(this.HandleExitMenuClicked);
             // 
             // helpMenuItem
             // 
@@ -189,16 +189,16 @@ namespace AmazonWorkMailBackup
             this.helpMenuItem.Size = new System.Drawing.Size(108, 22);
             this.helpMenuItem.Text = "Help";
             // 
-            // exitMenuItem
+            // windowsMenuItem
             // 
-            this.exitMenuItem.BackColor = System.Drawing.Color.Transparent;
-            this.exitMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.windowsMenuItem.BackColor = System.Drawing.Color.Transparent;
+            this.windowsMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.aboutMenuItem,
             this.settingsMenuItem});
-            this.exitMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("पल्सONएडमनचलाओToolStripMenuItem.Image")));
-            this.exitMenuItem.Name = "पल्सONएडमनचलाओToolStripMenuItem";
-            this.exitMenuItem.Size = new System.Drawing.Size(102, 28);
-            this.exitMenuItem.Text = "Windows";
+            this.windowsMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("पल्सONएडमनचलाओToolStripMenuItem.Image")));
+            this.windowsMenuItem.Name = "पल्सONएडमनचलाओToolStripMenuItem";
+            this.windowsMenuItem.Size = new System.Drawing.Size(102, 28);
+            this.windowsMenuItem.Text = "Windows";
             // 
             // aboutMenuItem
             // 

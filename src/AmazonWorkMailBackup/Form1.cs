@@ -100,9 +100,9 @@ namespace AmazonWorkMailBackup
         private AdvancedWizardPage currentPage;
         private MenuStrip mainMenu;
         private ToolStripMenuItem fileMenuItem;
-        private ToolStripMenuItem toolsMenuItem;
-        private ToolStripMenuItem helpMenuItem;
         private ToolStripMenuItem exitMenuItem;
+        private ToolStripMenuItem helpMenuItem;
+        private ToolStripMenuItem windowsMenuItem;
         private Panel headerPanel;
         private Label headerLabel;
         private ToolStripMenuItem aboutMenuItem;
